@@ -14,7 +14,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using System.Windows.Media;
 using Ewidencje.Extensions;
-using Ewidencje.ViewModel;
 using System.Threading;
 using EwidencjeNET.Extensions;
 using System.Linq;

@@ -1,11 +1,6 @@
 using EwidencjeNET.Classess;
 using EwidencjeNET.Models;
-using EwidencjeNET.Models.Banks;
-using EwidencjeNET.Models.Documents;
 using EwidencjeNET.Models.FromDelphi;
-using EwidencjeNET.Models.Notes;
-using EwidencjeNET.Models.Slowniki;
-using EwidencjeNET.Models.StawkiVATinTime;
 using EwidencjeNET.Models.Templates;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata;
@@ -219,7 +214,7 @@ namespace Ewidencje.Database
                 List<string> tables = new List<string>();
                 foreach (var item in dbModel)
                 {
-                    tables.Add(item.Relational().TableName);
+                    tables.Add(item.GetTableName());
                 }
                 return tables;
             }

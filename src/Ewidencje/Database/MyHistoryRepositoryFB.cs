@@ -1,6 +1,7 @@
 using Ewidencje.Models;
 using EwidencjeNET.Models;
 using FirebirdSql.EntityFrameworkCore.Firebird.Migrations.Internal;
+using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Metadata.Builders;
 using Microsoft.EntityFrameworkCore.Migrations;
 

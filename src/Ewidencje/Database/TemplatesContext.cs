@@ -7,7 +7,6 @@ using Microsoft.EntityFrameworkCore;
 using EwidencjeNET.Models;
 using EwidencjeNET.Classess;
 using Ewidencje.Models;
-using EwidencjeNET.Models.Documents;
 
 namespace Ewidencje.Database
 {
@@ -32,7 +31,7 @@ namespace Ewidencje.Database
         }
 
         public virtual DbSet<ChangeLog> ChangeLogs { get; set; }
-        public virtual DbSet<EwidencjeNET.Models.UserRegister> UserRegisters { get; set; }
+        public virtual DbSet<UserRegister> UserRegisters { get; set; }
         public virtual DbSet<RegisterTemplate1> Template1 { get; set; }
         public virtual DbSet<RegisterTemplate2> Template2 { get; set; }
         public virtual DbSet<RegisterTemplate3> Template3 { get; set; }
@@ -59,7 +58,7 @@ namespace Ewidencje.Database
         /// With takeIt true, the lock is taken over from its owner. IsLocked then means the save
         /// wrote at least one row.
         /// </summary>
-        public LockResult CreateLock(string lockType, int lockId, bool takeIt)
+        public LockResult CreateLock(string lockType, int lockId, bool takeIt = false)
         {
             var existing = Locks.Where(x => x.LockType == lockType && x.LockID == lockId).FirstOrDefault();
             

@@ -8,17 +8,25 @@ namespace Ewidencje.Extensions
     /// </summary>
     public class ColumnSettingsAttribute : Attribute
     {
-        public ColumnSettingsAttribute(String name, bool visible = true, bool podsumowanie = false, bool filtrowanie = false)
+        /// <summary>
+        /// Marks a property that is never shown as a column; it still carries the attribute,
+        /// because callers look the attribute up by name on every property.
+        /// </summary>
+        public ColumnSettingsAttribute() : this("", false) { }
+
+        public ColumnSettingsAttribute(String name, bool visible = true, bool podsumowanie = false, bool filtrowanie = false, bool ReadOnly = false)
         {
             Name = name;
             Visible = visible;
             Podsumowanie = podsumowanie;
             Filtrowanie = filtrowanie;
+            this.ReadOnly = ReadOnly;
         }
 
         public String Name { get; set; }
         public Boolean Visible { get; set; }
         public Boolean Podsumowanie { get; set; }
         public Boolean Filtrowanie { get; set; }
+        public Boolean ReadOnly { get; set; }
     }
 }

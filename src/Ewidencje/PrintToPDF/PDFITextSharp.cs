@@ -102,7 +102,7 @@ namespace Ewidencje.PrintToPDF
                     {
                         HorizontalAlignment = Element.ALIGN_CENTER,
                         VerticalAlignment = Element.ALIGN_MIDDLE,
-                        BackgroundColor = iTextSharp.text.BaseColor.WHITE,
+                        BackgroundColor = iTextSharp.text.BaseColor.White,
                         Border = 0
                     });
                 }
@@ -113,7 +113,7 @@ namespace Ewidencje.PrintToPDF
 					{
 						HorizontalAlignment = Element.ALIGN_CENTER,
 						VerticalAlignment = Element.ALIGN_MIDDLE,
-						BackgroundColor = iTextSharp.text.BaseColor.WHITE,
+						BackgroundColor = iTextSharp.text.BaseColor.White,
                         Border = 0
 					});
 				}
@@ -126,7 +126,7 @@ namespace Ewidencje.PrintToPDF
 					table.AddCell(new PdfPCell(new Phrase(propInfos[i].Item2.Name, fontSmall)) {
 						HorizontalAlignment = Element.ALIGN_CENTER,
 						VerticalAlignment = Element.ALIGN_MIDDLE,
-						BackgroundColor = iTextSharp.text.BaseColor.LIGHT_GRAY
+						BackgroundColor = iTextSharp.text.BaseColor.LightGray
 					});
 				}
 
@@ -134,7 +134,7 @@ namespace Ewidencje.PrintToPDF
 					table.AddCell(new PdfPCell(new Phrase((i + 1).ToString(), fontSmall)) {
 						HorizontalAlignment = Element.ALIGN_CENTER,
 						VerticalAlignment = Element.ALIGN_MIDDLE,
-						BackgroundColor = iTextSharp.text.BaseColor.LIGHT_GRAY
+						BackgroundColor = iTextSharp.text.BaseColor.LightGray
 					});
 				}
 
@@ -273,7 +273,7 @@ namespace Ewidencje.PrintToPDF
 							HorizontalAlignment = Element.ALIGN_RIGHT,
 							VerticalAlignment = Element.ALIGN_CENTER,
 							BorderWidthTop = 1.5f,
-							BackgroundColor = iTextSharp.text.BaseColor.LIGHT_GRAY
+							BackgroundColor = iTextSharp.text.BaseColor.LightGray
 						});
 					}
 				}

@@ -2,6 +2,7 @@ namespace EwidencjeNET.Migrations {
     using System;
     using Microsoft.EntityFrameworkCore.Migrations;
     using Microsoft.EntityFrameworkCore.Infrastructure;
+    using Microsoft.EntityFrameworkCore.Metadata;
     using Microsoft.EntityFrameworkCore;
     using Ewidencje.Database;
 

@@ -1,6 +1,5 @@
 using Ewidencje;
 using Ewidencje.Database;
-using Ewidencje.Interfaces;
 using EwidencjeNET.Classess;
 using EwidencjeNET.Messages;
 using EwidencjeNET.Models;
@@ -17,9 +16,7 @@ using EwidencjeNET.Extensions;
 using System.Windows.Forms;
 using System.Reflection;
 using System.Globalization;
-using EwidencjeNET.Extensions.ExtensionsModels;
 using Microsoft.EntityFrameworkCore;
-using EwidencjeNET.Models.OpisEwidencji;
 using Ewidencje.Extensions;
 
 namespace EwidencjeNET.ViewModel

@@ -1,8 +1,6 @@
 using Ewidencje;
 using Ewidencje.Database;
-using Ewidencje.Interfaces;
 using EwidencjeNET.Classess;
-using EwidencjeNET.Classess.Xml;
 using EwidencjeNET.Extensions;
 using EwidencjeNET.Messages;
 using EwidencjeNET.Models;
@@ -17,7 +15,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows.Input;
 using System.Windows;
-using EwidencjeNET.Extensions.ExtensionsModels;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;

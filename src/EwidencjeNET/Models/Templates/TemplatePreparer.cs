@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Ewidencje.Database;
-using Ewidencje.Logic;
 using GalaSoft.MvvmLight.Messaging;
 using EwidencjeNET.ViewModel;
 using EwidencjeNET.ViewModel.TemplateViewModels;

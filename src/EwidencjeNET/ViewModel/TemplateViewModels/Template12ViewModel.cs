@@ -1,8 +1,5 @@
-using Ewidencje.FirebirdContext;
 using EwidencjeNET.Models.Templates;
 using EwidencjeNET.Models.FromDelphi;
-using Ewidencje.Interfaces;
-using EwidencjeNET.Interfaces;
 using Ewidencje.Models;
 using Microsoft.EntityFrameworkCore;
 using Ewidencje.Database;

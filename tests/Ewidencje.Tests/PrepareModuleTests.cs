@@ -1,0 +1,46 @@
+using System.IO;
+using System.Linq;
+using Ewidencje.Database;
+using EwidencjeNET.Extensions;
+using EwidencjeNET.Models;
+using EwidencjeNET.Models.FromDelphi;
+using EwidencjeNET.Models.Templates;
+using Microsoft.EntityFrameworkCore;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Ewidencje.Tests
+{
+    public class PrepareModuleTests
+    {
+        [Fact]
+        public void ControlXmlPreparesDatabaseAndRepeatChangesNothing()
+        {
+            var file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".fdb");
+            var xml = "<ObiektSterEwidencje><Uzytkownik>jan</Uzytkownik><ParamBazy><Typ>1</Typ>"
+                      + "<SciezkaDoBazy>localhost:" + file + "</SciezkaDoBazy></ParamBazy></ObiektSterEwidencje>";
+
+            // As PrzygotujEwidencjeNET: templates first, then settings.
+            var config = xml.GetObjectFromXml<ObiektSterEwidencje>();
+            new TemplatesContext(config).RunMigrations();
+            new SettingsContext(config).RunMigrations();
+
+            var templates = new TemplatesContext(config);
+            templates.UserRegisters.Add(new UserRegister { NameFromUser = "Gaz", Template = RegisterTemplatesEnum.template3 });
+            templates.SaveChanges();
+            var applied = templates.Database.GetAppliedMigrations().ToList();
+
+            new TemplatesContext(config).RunMigrations();
+            new SettingsContext(config).RunMigrations();
+
+            var again = new TemplatesContext(config);
+            Assert.Equal(applied, again.Database.GetAppliedMigrations());
+            Assert.Empty(again.Database.GetPendingMigrations());
+            Assert.Empty(new SettingsContext(config).Database.GetPendingMigrations());
+            var read = again.UserRegisters.Single();
+            Assert.Equal("Gaz", read.NameFromUser);
+            Assert.Equal(RegisterTemplatesEnum.template3, read.Template);
+        }
+    }
+}
