@@ -12,7 +12,7 @@ using EwidencjeNET.ViewModel;
 
 namespace Ewidencje
 {
-    internal class EwidencjeNET : IEwidencjeNET
+    public class EwidencjeNET : IEwidencjeNET
     {
         private string _LastException;
         private bool _IsPrepared;

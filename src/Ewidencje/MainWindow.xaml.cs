@@ -115,6 +115,9 @@ namespace Ewidencje {
                 else if (e.PropertyName == "NazwaUzytkownika") {
                     e.Column.IsReadOnly = true;
                 }
+                if (attrib.ReadOnly) {
+                    e.Column.IsReadOnly = true;
+                }
 
                 // Only dg_Register feeds the header-to-property map used by Dg_Sorting; duplicate
                 // display names keep the first property.

@@ -136,7 +136,7 @@ namespace EwidencjeNET.ViewModel
                 if (newContext)
                 {
                     CreateNewContext();
-                    UserRegisters = Context.UserRegisters.Where(x => x.EwidencjaAktywnaAsBool == true).ToList();
+                    UserRegisters = Context.UserRegisters.AsEnumerable().Where(x => x.EwidencjaAktywnaAsBool == true).ToList();
                 }
 
                 var records = UserRegisters;
