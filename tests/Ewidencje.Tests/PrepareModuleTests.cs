@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using Ewidencje.Database;
@@ -41,6 +42,25 @@ namespace Ewidencje.Tests
             var read = again.UserRegisters.Single();
             Assert.Equal("Gaz", read.NameFromUser);
             Assert.Equal(RegisterTemplatesEnum.template3, read.Template);
+        }
+
+        [Fact]
+        public void EveryTemplateTableSavesANewEntryAndGivesItBack()
+        {
+            var config = TestDatabase.Prepare();
+            var sets = typeof(TemplatesContext).GetProperties().Where(x => typeof(IQueryable<BaseDataModel>).IsAssignableFrom(x.PropertyType)).ToList();
+            var context = new TemplatesContext(config);
+            foreach (var set in sets)
+            {
+                var entry = (BaseDataModel)Activator.CreateInstance(set.PropertyType.GetGenericArguments()[0]);
+                entry.IDEwidencji = 7;
+                set.PropertyType.GetMethod("Add").Invoke(set.GetValue(context), new object[] { entry });
+            }
+            context.SaveChanges();
+
+            var read = new TemplatesContext(config);
+            Assert.Equal(15, sets.Count);
+            Assert.All(sets, x => Assert.Equal(7, ((IQueryable<BaseDataModel>)x.GetValue(read)).Single().IDEwidencji));
         }
     }
 }

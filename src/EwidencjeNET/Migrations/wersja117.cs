@@ -25,41 +25,49 @@ namespace EwidencjeNET.Migrations
             // Concession counterpart of the existing CZYZWOLNIONA column on the same table.
             migrationBuilder.AddColumn<string>(
                 name: "CZYZWOLNIONAKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             // The KONCES columns from here on mirror the existing SPRZEDAZ* sale columns, one for
             // one, for concession sales.
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZDATAFAKTURYKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             // Export quantity for sales. Its name ends in EKSPO, so code that builds column names
             // from a pattern has to use that spelling.
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZILOSCEKSPO",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZILOSCKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZNUMERFAKTURYKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZOKRESDOSTAWYDOKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             migrationBuilder.AddColumn<string>(
                 name: "SPRZEDAZOKRESDOSTAWYODKONCES",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
 
             // Exemption quantity. It is the only added column that does not follow the SPRZEDAZ or
             // CZYZWOLNIONA naming.
             migrationBuilder.AddColumn<string>(
                 name: "ZWOLNIENIEAKCYZYILOSC",
-                table: "EWIDENCJEUD557_WZ8");
+                table: "EWIDENCJEUD557_WZ8",
+                nullable: true);
         }
 
         /// <summary>
