@@ -44,8 +44,8 @@ namespace Ewidencje
                     _config = p_ObiektSterEwidencje.GetObjectFromXml<ObiektSterEwidencje>();
                     // Templates are migrated before settings; the settings context is the only one
                     // kept, because the startup view model needs it later.
-                    TemplatesContext templateContext = new TemplatesContext(_config);
-                    templateContext.RunMigrations();
+                    using (TemplatesContext templateContext = new TemplatesContext(_config))
+                        templateContext.RunMigrations();
                     _settingsContext = new SettingsContext(_config);
                     _settingsContext.RunMigrations();
                     // Set only after both migrations succeed, so a failure leaves the module

@@ -77,11 +77,13 @@ namespace Ewidencje {
 
         private void CopyCommand(object sender, ExecutedRoutedEventArgs e) {
             DataGrid dg = sender as DataGrid;
-            object row = dg.SelectedItem;
-            int ind = dg.CurrentCell.Column.DisplayIndex;
-            // Copies one cell: the selected cell at the position of the current column's display
-            // index, read from its TextBlock, so only text columns can be copied.
-            string cell = (dg.SelectedCells[ind].Column.GetCellContent(row) as TextBlock).Text;
+            object row = dg.CurrentCell.Item;
+            // Copies one cell: the current cell, read from its TextBlock, so only text columns can
+            // be copied; any other cell copies nothing.
+            string cell = (dg.CurrentCell.Column.GetCellContent(row) as TextBlock)?.Text;
+            if (cell == null) {
+                return;
+            }
             // The clipboard can be held by another process; up to 10 tries 5 ms apart, and if all
             // fail nothing is copied and no error is shown.
             for (int i = 0; i < 10; i++) {

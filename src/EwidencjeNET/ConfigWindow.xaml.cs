@@ -105,11 +105,9 @@ namespace EwidencjeNET
         void CopyCommand(object sender, ExecutedRoutedEventArgs e)
         {
             DataGrid dg = sender as DataGrid;
-            object item = dg.SelectedItem;
-            int idx = dg.CurrentCell.Column.DisplayIndex;
-            // SelectedCells is indexed by the current column's DisplayIndex. That matches the
-            // clicked cell only when the selection is the full row in display order.
-            string translog = (dg.SelectedCells[idx].Column.GetCellContent(item) as TextBlock)?.Text;
+            object item = dg.CurrentCell.Item;
+            // The current cell is copied, whatever the column order and the selection.
+            string translog = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
             if (translog == null)
             {
                 return;

@@ -100,11 +100,9 @@ namespace EwidencjeNET
         void CopyCommand(object sender, ExecutedRoutedEventArgs e)
         {
             DataGrid dg = sender as DataGrid;
-            object item = dg.SelectedItem;
-            // The cell is taken by DisplayIndex from SelectedCells, which assumes full-row
-            // selection.
-            int idx = dg.CurrentCell.Column.DisplayIndex;
-            string translog = (dg.SelectedCells[idx].Column.GetCellContent(item) as TextBlock)?.Text;
+            object item = dg.CurrentCell.Item;
+            // The current cell is copied, whatever the column order and the selection.
+            string translog = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
             if (translog == null)
             {
                 return;

@@ -18,7 +18,7 @@ namespace Ewidencje.Tests
         [InlineData(25 * 3600, "wczoraj")]
         [InlineData(3 * 86400 + 5, "3 dni temu")]
         [InlineData(10 * 86400, "1 tydzień temu")]
-        [InlineData(20 * 86400, "3 tygodnie temu")]
+        [InlineData(20 * 86400, "2 tygodnie temu")]
         [InlineData(40 * 86400, "ponad miesiąc temu")]
         [InlineData(-2 * 86400, null)]
         public void GetPrettyDateDescribesHowLongAgo(int secondsAgo, string expected)

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using Ewidencje.Database;
 using EwidencjeNET.Extensions;
+using EwidencjeNET.FromDelphi;
 using EwidencjeNET.Models;
 using EwidencjeNET.Models.FromDelphi;
 using EwidencjeNET.Models.Templates;
@@ -42,6 +43,15 @@ namespace Ewidencje.Tests
             var read = again.UserRegisters.Single();
             Assert.Equal("Gaz", read.NameFromUser);
             Assert.Equal(RegisterTemplatesEnum.template3, read.Template);
+        }
+
+        [Fact]
+        public void MigrationThatFailsReachesTheCaller()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            var config = new ObiektSterEwidencje { Uzytkownik = "jan", ParamBazy = new ParamBazy { Typ = 1, SciezkaDoBazy = "localhost:" + Path.Combine(folder, "x.fdb") } };
+
+            Assert.ThrowsAny<Exception>(() => new TemplatesContext(config).RunMigrations());
         }
 
         [Fact]

@@ -33,8 +33,8 @@ namespace Ewidencje.Database
         }
         /// <summary>
         /// Applies pending migrations, then makes sure every mapped table has its Firebird
-        /// generator and insert trigger. Migration errors are swallowed, so the trigger step still
-        /// runs after a failed migration.
+        /// generator and insert trigger. A migration error is passed on to the caller, and the
+        /// trigger step then does not run.
         /// </summary>
         public void RunMigrations()
         {
@@ -45,7 +45,7 @@ namespace Ewidencje.Database
             }
             catch (Exception e)
             {
-
+                throw;
             }
 
             // Runs on every call; the CREATE statements fail on tables that already have them and

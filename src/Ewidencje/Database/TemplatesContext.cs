@@ -114,12 +114,11 @@ namespace Ewidencje.Database
         /// Writes one ChangeLog row for each changed property of each modified entity of exactly
         /// this type, then saves. Values are compared as strings and null counts as empty. Each
         /// logged property must carry ColumnSettingsAttribute, or the dictionary lookup throws.
-        /// Entities must derive from BaseModel so their ID can be read. Reading the first entry
-        /// throws when nothing is tracked.
+        /// Entities must derive from BaseModel so their ID can be read.
         /// </summary>
         public int SaveAndLogChanges(Type type)
         {
-            var entityTypeName = this.ChangeTracker.Entries().ToList()[0].Entity.GetType();
+            var entityTypeName = this.ChangeTracker.Entries().FirstOrDefault()?.Entity.GetType();
             var entities = this.ChangeTracker.Entries().Where(p => p.State == EntityState.Modified && p.Entity.GetType() == type).ToList();
             var now = DateTime.Now;
 

@@ -478,6 +478,7 @@ namespace Ewidencje.PrintToPDF
                     catch
                     {
                         success = false;
+                        Messenger.Default.Send<MsgNoPermissions>(new MsgNoPermissions());
                     }
                 }
                 else

@@ -83,7 +83,7 @@ namespace EwidencjeNET.Extensions
             // 9.
             // Handle 14 to 34 days ago
             if (dayDiff < 35)
-                return "" + Math.Ceiling((double)dayDiff / 7) + " tygodnie temu";
+                return "" + Math.Floor((double)dayDiff / 7) + " tygodnie temu";
 
             // 10.
             // Handle < 31 day ago

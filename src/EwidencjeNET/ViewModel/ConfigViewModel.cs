@@ -150,6 +150,10 @@ namespace EwidencjeNET.ViewModel
                 System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, "Ewidencje", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                 return;
             }
+            finally
+            {
+                fs.Close();
+            }
 
             XmlNodeList registersList = xmlDoc.GetElementsByTagName("UserRegister");
             if (registersList.Count <= 0)
@@ -243,7 +247,15 @@ namespace EwidencjeNET.ViewModel
 
             using (TextReader reader = new StreamReader(plik))
             {
-                ew = (UserRegisterXml<T>)serializer.Deserialize(reader);
+                try
+                {
+                    ew = (UserRegisterXml<T>)serializer.Deserialize(reader);
+                }
+                catch (Exception ex)
+                {
+                    System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, "Ewidencje", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                    return;
+                }
             }
 
             // The exported primary key is cleared so the database assigns a fresh one on this

@@ -157,9 +157,9 @@ namespace EwidencjeNET.ViewModel
                 // Runs even after a failure so the wait indicator is always hidden; the first row
                 // is preselected so Open works without a click.
                 SelectedUserRegister = null;
-                // If the load failed before the first assignment, UserRegistersToShow may still be
-                // null here.
-                if (UserRegistersToShow.Count > 0)
+                // If the load failed before the first assignment, UserRegistersToShow is still null
+                // and nothing is selected.
+                if (UserRegistersToShow?.Count > 0)
                 {
                     SelectedUserRegister = UserRegistersToShow[0];
                 }

@@ -69,9 +69,8 @@ namespace EwidencjeNET.Views
         private void CopyCommand(object sender, ExecutedRoutedEventArgs e)
         {
             DataGrid dataGrid = sender as DataGrid;
-            object selectedItem = dataGrid.SelectedItem;
-            int columnIndex = dataGrid.CurrentCell.Column.DisplayIndex;
-            string cellValue = ((dataGrid.SelectedCells[columnIndex].Column.GetCellContent(selectedItem) as TextBlock).Text);
+            object selectedItem = dataGrid.CurrentCell.Item;
+            string cellValue = ((dataGrid.CurrentCell.Column.GetCellContent(selectedItem) as TextBlock).Text);
             bool shouldWrite;
             // Another process can hold the clipboard, so setting it is retried up to ten times, 5
             // ms apart. After the last failure the copy is silently dropped.
