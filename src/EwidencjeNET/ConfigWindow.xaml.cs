@@ -67,10 +67,10 @@ namespace EwidencjeNET
 
             // The header is replaced by a wrapping TextBlock. Saving and restoring column settings
             // read the header text back through this TextBlock.
-            var move = new TextBlock() {TextWrapping = TextWrapping.Wrap, TextAlignment = TextAlignment.Center, Text = e.Column.Header.ToString()};
+            var header = new TextBlock() {TextWrapping = TextWrapping.Wrap, TextAlignment = TextAlignment.Center, Text = e.Column.Header.ToString()};
             e.Column.HeaderStyle = new Style(typeof(DataGridColumnHeader));
             e.Column.HeaderStyle.Setters.Add(new Setter(HorizontalContentAlignmentProperty, HorizontalAlignment.Center));
-            e.Column.Header = move;
+            e.Column.Header = header;
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
@@ -107,8 +107,8 @@ namespace EwidencjeNET
             DataGrid dg = sender as DataGrid;
             object item = dg.CurrentCell.Item;
             // The current cell is copied, whatever the column order and the selection.
-            string translog = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
-            if (translog == null)
+            string cellText = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
+            if (cellText == null)
             {
                 return;
             }
@@ -121,7 +121,7 @@ namespace EwidencjeNET
             {
                 try
                 {
-                    Clipboard.SetDataObject(translog);
+                    Clipboard.SetDataObject(cellText);
                     break;
                 }
                 catch

@@ -73,11 +73,11 @@ namespace EwidencjeNET
 
                 // The header becomes a TextBlock. SaveColumnsSettings and SetColumnsSettings match
                 // the sort column by this TextBlock's text.
-                var move = new TextBlock() {TextAlignment = TextAlignment.Center, Text = e.Column.Header.ToString()};
+                var header = new TextBlock() {TextAlignment = TextAlignment.Center, Text = e.Column.Header.ToString()};
                 e.Column.HeaderStyle = new Style(typeof(DataGridColumnHeader));
                 e.Column.HeaderStyle.Setters.Add(new Setter(HorizontalContentAlignmentProperty,
                     HorizontalAlignment.Center));
-                e.Column.Header = move;
+                e.Column.Header = header;
             }
         }
 
@@ -102,8 +102,8 @@ namespace EwidencjeNET
             DataGrid dg = sender as DataGrid;
             object item = dg.CurrentCell.Item;
             // The current cell is copied, whatever the column order and the selection.
-            string translog = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
-            if (translog == null)
+            string cellText = (dg.CurrentCell.Column.GetCellContent(item) as TextBlock)?.Text;
+            if (cellText == null)
             {
                 return;
             }
@@ -115,7 +115,7 @@ namespace EwidencjeNET
             {
                 try
                 {
-                    Clipboard.SetDataObject(translog);
+                    Clipboard.SetDataObject(cellText);
                     break;
                 }
                 catch

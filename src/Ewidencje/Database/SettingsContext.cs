@@ -78,11 +78,11 @@ namespace Ewidencje.Database
         {
             // The key is a plain concatenation with no separator, so different type and grid-name
             // combinations could produce the same key.
-            var objectToString = windowType.ToString() + itemType.ToString() + dataGridName;
+            var settingsKey = windowType.ToString() + itemType.ToString() + dataGridName;
 
             RegisterColumnsSettings result;
 
-            if (Settings.RegisterColumnsSettingsDict.TryGetValue(objectToString, out result))
+            if (Settings.RegisterColumnsSettingsDict.TryGetValue(settingsKey, out result))
                 return result;
             else
                 return null;
@@ -90,12 +90,12 @@ namespace Ewidencje.Database
         }
         public void SetColumnsSettings(Type windowType, Type itemType, string dataGridName, RegisterColumnsSettings registerColumnsSettings)
         {
-            var objectToString = windowType.ToString() + itemType.ToString() + dataGridName;
+            var settingsKey = windowType.ToString() + itemType.ToString() + dataGridName;
 
-            if (Settings.RegisterColumnsSettingsDict.ContainsKey(objectToString))
-                Settings.RegisterColumnsSettingsDict[objectToString] = registerColumnsSettings;
+            if (Settings.RegisterColumnsSettingsDict.ContainsKey(settingsKey))
+                Settings.RegisterColumnsSettingsDict[settingsKey] = registerColumnsSettings;
             else
-                Settings.RegisterColumnsSettingsDict.Add(objectToString, registerColumnsSettings);
+                Settings.RegisterColumnsSettingsDict.Add(settingsKey, registerColumnsSettings);
         }
 
         /// <summary>

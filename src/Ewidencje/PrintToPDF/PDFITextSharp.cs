@@ -34,21 +34,21 @@ namespace Ewidencje.PrintToPDF
         /// whose properties become the columns. numOfPages is how many pages wide the table is
         /// split.
         /// </summary>
-        static public void GeneratePDF<T>(List<T> dane, List<ChangeLog> changes, UserRegister userReg, int numOfPages, bool containsChangeLogs, DateTime dateFrom, DateTime DateTo, SettingsContext settings, bool includeDateRange) where T: BaseDataModel
+        static public void GeneratePDF<T>(List<T> dane, List<ChangeLog> changes, UserRegister userReg, int numOfPages, bool containsChangeLogs, DateTime dateFrom, DateTime dateTo, SettingsContext settings, bool includeDateRange) where T: BaseDataModel
         {
             _settings = settings;
 
-            var props = dane[0].GetType();
+            var dataType = dane[0].GetType();
             // Base-class properties come first, so inherited columns lead the table and the
             // derived type's own columns follow.
-            var tempInfos = GetBasePropertiesFirst(props);
+            var tempInfos = GetBasePropertiesFirst(dataType);
 
             var propInfos = new List<Tuple<string, ColumnSettingsAttribute>>();
             foreach (var x in tempInfos)
             {
                 // Every listed property must carry ColumnSettingsAttribute, otherwise the
                 // dictionary lookup below throws KeyNotFoundException.
-                var atts = props.GetProperty(x.Name).GetCustomAttributes(false).ToDictionary(a => a.GetType().Name, a => a);
+                var atts = dataType.GetProperty(x.Name).GetCustomAttributes(false).ToDictionary(a => a.GetType().Name, a => a);
                 propInfos.Add(new Tuple<string, ColumnSettingsAttribute>(x.Name, (ColumnSettingsAttribute)atts["ColumnSettingsAttribute"]));
             }
             propInfos = propInfos.Where(x => x.Item2.Visible).ToList();
@@ -82,7 +82,7 @@ namespace Ewidencje.PrintToPDF
                 {
                     // Only arguments {1} and {2} appear in the format string, so the current date
                     // passed as {0} is never printed.
-                    var extra = String.Format("za okres od {1} do {2}", DateTime.Now.ToString(DateFormat), dateFrom.ToString(DateFormat), DateTo.ToString(DateFormat));
+                    var extra = String.Format("za okres od {1} do {2}", DateTime.Now.ToString(DateFormat), dateFrom.ToString(DateFormat), dateTo.ToString(DateFormat));
                     tableHeaderTitle.AddCell(new PdfPCell(new Phrase(extra, new iTextSharp.text.Font(baseFont, 10, iTextSharp.text.Font.NORMAL)))
                     {
                         HorizontalAlignment = Element.ALIGN_CENTER,
@@ -448,11 +448,11 @@ namespace Ewidencje.PrintToPDF
 
 				string dirPath = new FileInfo(filename).Directory.FullName;
 
-				System.Security.Permissions.FileIOPermission f2 = new System.Security.Permissions.
+				System.Security.Permissions.FileIOPermission writePermission = new System.Security.Permissions.
 					FileIOPermission(System.Security.Permissions.FileIOPermissionAccess.Write, dirPath);
 
 				System.Security.PermissionSet ps = new System.Security.PermissionSet(System.Security.Permissions.PermissionState.None);
-				ps.AddPermission(f2);
+				ps.AddPermission(writePermission);
 
 				// Write access to the chosen directory is checked against the AppDomain's
 				// permission set. If it is denied, a MsgNoPermissions message is sent instead of

@@ -25,14 +25,13 @@ namespace EwidencjeNET.PrintToPDF
 			// dump it in the direct content, which is on top of everything else.
 
 			PdfContentByte cb = writer.DirectContent;
-			ColumnText ct = new ColumnText(cb);
 			// Cp1250 encoding with embedding lets Polish characters in the footer render in any
 			// viewer. The font is loaded again for every page.
-			BaseFont day_time_format = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", "Cp1250", true);
+			BaseFont baseFont = BaseFont.CreateFont("c:/windows/fonts/arial.ttf", BaseFont.CP1250, BaseFont.EMBEDDED);
 
 			// write our data line
 			cb.BeginText();
-			cb.SetFontAndSize(day_time_format, 7);
+			cb.SetFontAndSize(baseFont, 7);
 			// The baseline sits 5 points below the bottom margin, in the empty strip under the
 			// body text, so it never overlaps table rows.
 			cb.SetTextMatrix(document.LeftMargin, document.BottomMargin - 5);

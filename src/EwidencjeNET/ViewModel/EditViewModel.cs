@@ -62,7 +62,7 @@ namespace EwidencjeNET.ViewModel
         {
             // HeaderFields is copied into a plain list in the displayed order, so the sent
             // register doesn't share the grid's collection.
-            var tmp = new UserRegister()
+            var register = new UserRegister()
             {
                 ID = _id,
                 Template = _template,
@@ -73,7 +73,7 @@ namespace EwidencjeNET.ViewModel
 
             // The window closes before the edited register is broadcast.
             RaiseCloseRequest();
-            MessengerInstance.Send(new MsgConfigEdited() { Register = tmp });
+            MessengerInstance.Send(new MsgConfigEdited() { Register = register });
         }
 
         private void AddFieldAction()

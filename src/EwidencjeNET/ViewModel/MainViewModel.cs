@@ -392,7 +392,7 @@ namespace EwidencjeNET.ViewModel
         /// Keeps entries whose named string column parses as dd.MM.yyyy within the report range;
         /// empty or unparsable values are skipped.
         /// </summary>
-        private List<T> Filter2(ObservableCollection<T> rec, string col)
+        private List<T> FilterByDateColumn(ObservableCollection<T> rec, string col)
         {
             List<T> result = new List<T>();
             foreach (T item in rec)
@@ -439,7 +439,7 @@ namespace EwidencjeNET.ViewModel
                     var atr = (ColumnSettingsAttribute)i.GetCustomAttributes(false).ToDictionary(y => y.GetType().Name, y => y)["ColumnSettingsAttribute"];
                     if (atr.Name == WgDatyNazwa)
                     {
-                        foundData = Filter2(Records, i.Name);
+                        foundData = FilterByDateColumn(Records, i.Name);
                         break;
                     }
                 }
