@@ -446,11 +446,10 @@ namespace Ewidencje {
                 foreach (DataGridColumn c in dg_Naglowek.Columns) {
                     dg_Register.Columns[dg_Naglowek.Columns.IndexOf(c)].Width = c.ActualWidth;
                 }
-                var dg = this.dg_Register;
-                foreach (DataGridColumn c in dg.Columns.OrderBy(x => x.DisplayIndex)) {
+                foreach (DataGridColumn c in dg_Register.Columns.OrderBy(x => x.DisplayIndex)) {
                     var pod = pnlPods.Children[c.DisplayIndex];
                     Binding binding = new Binding();
-                    binding.Path = new PropertyPath("Columns[" + dg.Columns.IndexOf(c) + "].ActualWidth");
+                    binding.Path = new PropertyPath("Columns[" + dg_Register.Columns.IndexOf(c) + "].ActualWidth");
                     binding.Source = dg_Register;
                     BindingOperations.SetBinding(pod, TextBlock.WidthProperty, binding);
                 }

@@ -216,8 +216,8 @@ namespace EwidencjeNET
             var factory = new FrameworkElementFactory(typeof(Button));
             // This factory creates the "?" content shown inside the button.
             var symb = new FrameworkElementFactory(typeof(DockPanel)) {Text = "?"};
-            factory.SetValue(HeightProperty, Convert.ToDouble(17));
-            factory.SetValue(WidthProperty, Convert.ToDouble(17));
+            factory.SetValue(HeightProperty, 17d);
+            factory.SetValue(WidthProperty, 17d);
             factory.AppendChild(symb);
             // The handlers resolve the row's RegisterTemplate from the button's DataContext, so
             // this column is only valid for a grid bound to RegisterTemplate items.
@@ -365,8 +365,7 @@ namespace EwidencjeNET
 
             // Rough sizing of the hover list: 16 px per item plus 35 px of chrome. For example, 3
             // header items, 6 columns and 3 legend items give 12 * 16 + 35 = 227.
-            var ii = edOpis.Items.Count * 16 + 35;
-            edOpis.Height = ii;
+            edOpis.Height = edOpis.Items.Count * 16 + 35;
             edOpis.Width = dg_Templates.ActualWidth - 50;
         }
     }

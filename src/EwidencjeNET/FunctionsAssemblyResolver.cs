@@ -12,10 +12,6 @@ namespace EwidencjeNET
     {
         static public void RedirectAssembly()
         {
-            var q =
-                (from a in AppDomain.CurrentDomain.GetAssemblies()
-                 orderby a.FullName descending
-                 select a.FullName).ToList();
             AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(CurrentDomain_AssemblyResolve);
         }
         private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)

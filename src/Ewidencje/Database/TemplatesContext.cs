@@ -118,7 +118,6 @@ namespace Ewidencje.Database
         /// </summary>
         public int SaveAndLogChanges(Type type)
         {
-            var entityTypeName = this.ChangeTracker.Entries().FirstOrDefault()?.Entity.GetType();
             var entities = this.ChangeTracker.Entries().Where(p => p.State == EntityState.Modified && p.Entity.GetType() == type).ToList();
             var now = DateTime.Now;
 

@@ -43,9 +43,7 @@ namespace EwidencjeNET.ViewModel
 
         protected TemplatesContext GetNewContext()
         {
-            TemplatesContext tmpContext = new TemplatesContext(Config);
-
-            return tmpContext;
+            return new TemplatesContext(Config);
         }
 
         /// <summary>

@@ -147,7 +147,7 @@ namespace EwidencjeNET.ViewModel
             }
             catch (Exception ex)
             {
-                System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, "Ewidencje", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, Consts.ModuleTitle, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                 return;
             }
             finally
@@ -158,7 +158,7 @@ namespace EwidencjeNET.ViewModel
             XmlNodeList registersList = xmlDoc.GetElementsByTagName("UserRegister");
             if (registersList.Count <= 0)
             {
-                System.Windows.MessageBox.Show("Wskazany plik xml nie zawiera ewidencji możliwych do zaimportowania.", "Ewidencje", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                System.Windows.MessageBox.Show("Wskazany plik xml nie zawiera ewidencji możliwych do zaimportowania.", Consts.ModuleTitle, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                 return;
             }
             // A missing Template or NameFromUser element ends the import without any message to
@@ -253,7 +253,7 @@ namespace EwidencjeNET.ViewModel
                 }
                 catch (Exception ex)
                 {
-                    System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, "Ewidencje", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
+                    System.Windows.MessageBox.Show("Import nie udany z powodu błędu: " + ex.Message, Consts.ModuleTitle, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
                     return;
                 }
             }

@@ -47,9 +47,6 @@ namespace EwidencjeNET.ViewModel
 
         private UserRegister _selectedUserRegister;
 
-        /// <summary>
-        /// SI is left as it stands; nothing in this class reads or writes it.
-        /// </summary>
         public int SI { get; set; }
 
         public StartupViewModel(ObiektSterEwidencje config, SettingsContext settings)
