@@ -38,15 +38,8 @@ namespace Ewidencje.Database
         /// </summary>
         public void RunMigrations()
         {
-            try
-            {
-                if (this.Database.GetPendingMigrations().Count() > 0)
-                    this.Database.Migrate();
-            }
-            catch (Exception e)
-            {
-                throw;
-            }
+            if (this.Database.GetPendingMigrations().Count() > 0)
+                this.Database.Migrate();
 
             // Runs on every call; the CREATE statements fail on tables that already have them and
             // those errors are ignored, which makes repeated calls harmless.
